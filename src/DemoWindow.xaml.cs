@@ -12,9 +12,9 @@ namespace Demo
         {
             this.InitializeComponent();
 
-            // Matches MainWindow's Persian entry; only that culture lays both controls out right
+            // Right-to-left cultures (Persian and Arabic in MainWindow) lay both controls out right
             // to left.
-            if (Thread.CurrentThread.CurrentCulture.LCID == 1065)
+            if (Thread.CurrentThread.CurrentCulture.TextInfo.IsRightToLeft)
             {
                 this.calendar1.FlowDirection = FlowDirection.RightToLeft;
                 this.datePicker1.FlowDirection = FlowDirection.RightToLeft;
